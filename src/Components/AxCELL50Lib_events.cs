@@ -5,6 +5,58 @@ namespace AxCELL50Lib {
 	#region Event Classes
 
 	/// <summary>
+	///Summary description for _DCell2000Events_KeyDownEvent.
+	///</summary>
+	public class _DCell2000Events_KeyDownEvent {
+		public short keycode;
+		public short shift;
+	
+		public _DCell2000Events_KeyDownEvent(short keycode, short shift) {
+			this.keycode = keycode;
+			this.shift = shift;
+		}
+	}
+	
+
+	/// <summary>
+	///Summary description for _DCell2000Events_KeyDown2Event.
+	///</summary>
+	public class _DCell2000Events_KeyDown2Event {
+		public int col;
+		public int row;
+		public int sheet;
+		public int keycode;
+		public int shift;
+		public int approve;
+	
+		public _DCell2000Events_KeyDown2Event(int col, int row, int sheet, int keycode, int shift, int approve) {
+			this.col = col;
+			this.row = row;
+			this.sheet = sheet;
+			this.keycode = keycode;
+			this.shift = shift;
+			this.approve = approve;
+		}
+	}
+	
+
+	/// <summary>
+	///Summary description for _DCell2000Events_OnPasteEvent.
+	///</summary>
+	public class _DCell2000Events_OnPasteEvent {
+		public int col;
+		public int row;
+		public int approve;
+	
+		public _DCell2000Events_OnPasteEvent(int col, int row, int approve) {
+			this.col = col;
+			this.row = row;
+			this.approve = approve;
+		}
+	}
+	
+
+	/// <summary>
 	///Summary description for _DCell2000Events_OnCutEvent.
 	///</summary>
 	public class _DCell2000Events_OnCutEvent {

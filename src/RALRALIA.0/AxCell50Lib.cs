@@ -14,12 +14,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onCutHandler += value;
+                this.OnCutEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onCutHandler -= value;
+                this.OnCutEvent1 -= value;
             }
         }
 
@@ -28,12 +28,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onCopyHandler += value;
+                this.OnCopyEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onCopyHandler -= value;
+                this.OnCopyEvent1 -= value;
             }
         }
 
@@ -42,12 +42,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.chartItemSelectedHandler += value;
+                this.ChartItemSelectedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.chartItemSelectedHandler -= value;
+                this.ChartItemSelectedEvent1 -= value;
             }
         }
 
@@ -56,12 +56,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.inputCellFormulaHandler += value;
+                this.InputCellFormulaEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.inputCellFormulaHandler -= value;
+                this.InputCellFormulaEvent1 -= value;
             }
         }
 
@@ -70,12 +70,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onSelectFloatImageHandler += value;
+                this.OnSelectFloatImageEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onSelectFloatImageHandler -= value;
+                this.OnSelectFloatImageEvent1 -= value;
             }
         }
 
@@ -84,12 +84,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onDelFloatImageHandler += value;
+                this.OnDelFloatImageEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onDelFloatImageHandler -= value;
+                this.OnDelFloatImageEvent1 -= value;
             }
         }
 
@@ -98,12 +98,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onAddFloatImageHandler += value;
+                this.OnAddFloatImageEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onAddFloatImageHandler -= value;
+                this.OnAddFloatImageEvent1 -= value;
             }
         }
 
@@ -112,12 +112,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.formulaEditHandler += value;
+                this.FormulaEditEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.formulaEditHandler -= value;
+                this.FormulaEditEvent1 -= value;
             }
         }
 
@@ -126,12 +126,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.droptreeItemSelectedHandler += value;
+                this.DroptreeItemSelectedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.droptreeItemSelectedHandler -= value;
+                this.DroptreeItemSelectedEvent1 -= value;
             }
         }
 
@@ -140,12 +140,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.calcFuncExHandler += value;
+                this.CalcFuncExEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.calcFuncExHandler -= value;
+                this.CalcFuncExEvent1 -= value;
             }
         }
 
@@ -154,12 +154,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onAfterPrintOnePageHandler += value;
+                this.OnAfterPrintOnePageEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onAfterPrintOnePageHandler -= value;
+                this.OnAfterPrintOnePageEvent1 -= value;
             }
         }
 
@@ -168,12 +168,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.onBeforePrintOnePageHandler += value;
+                this.OnBeforePrintOnePageEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.onBeforePrintOnePageHandler -= value;
+                this.OnBeforePrintOnePageEvent1 -= value;
             }
         }
 
@@ -182,12 +182,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.chartSeriesActivedHandler += value;
+                this.ChartSeriesActivedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.chartSeriesActivedHandler -= value;
+                this.ChartSeriesActivedEvent1 -= value;
             }
         }
 
@@ -196,12 +196,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.chartItemActivedHandler += value;
+                this.ChartItemActivedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.chartItemActivedHandler -= value;
+                this.ChartItemActivedEvent1 -= value;
             }
         }
 
@@ -210,12 +210,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.compageExpandedHandler += value;
+                this.CompageExpandedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.compageExpandedHandler -= value;
+                this.CompageExpandedEvent1 -= value;
             }
         }
 
@@ -224,12 +224,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.changeCellHandler += value;
+                this.ChangeCellEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.changeCellHandler -= value;
+                this.ChangeCellEvent1 -= value;
             }
         }
 
@@ -238,12 +238,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowEditSheetLabelHandler += value;
+                this.AllowEditSheetLabelEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowEditSheetLabelHandler -= value;
+                this.AllowEditSheetLabelEvent1 -= value;
             }
         }
 
@@ -252,12 +252,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowDropEventHandler += value;
+                this.AllowDropEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowDropEventHandler -= value;
+                this.AllowDropEvent1 -= value;
             }
         }
 
@@ -266,12 +266,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowMergeHandler += value;
+                this.AllowMergeEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowMergeHandler -= value;
+                this.AllowMergeEvent1 -= value;
             }
         }
 
@@ -280,12 +280,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.buttonCellClickedHandler += value;
+                this.ButtonCellClickedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.buttonCellClickedHandler -= value;
+                this.ButtonCellClickedEvent1 -= value;
             }
         }
 
@@ -294,12 +294,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.calcFuncHandler += value;
+                this.CalcFuncEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.calcFuncHandler -= value;
+                this.CalcFuncEvent1 -= value;
             }
         }
 
@@ -308,12 +308,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.funcGuideHandler += value;
+                this.FuncGuideEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.funcGuideHandler -= value;
+                this.FuncGuideEvent1 -= value;
             }
         }
 
@@ -322,12 +322,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.queryFuncGuideHandler += value;
+                this.QueryFuncGuideEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.queryFuncGuideHandler -= value;
+                this.QueryFuncGuideEvent1 -= value;
             }
         }
 
@@ -336,12 +336,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.menuCommandHandler += value;
+                this.MenuCommandEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.menuCommandHandler -= value;
+                this.MenuCommandEvent1 -= value;
             }
         }
 
@@ -350,12 +350,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.menuStartHandler += value;
+                this.MenuStartEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.menuStartHandler -= value;
+                this.MenuStartEvent1 -= value;
             }
         }
 
@@ -364,12 +364,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.printFromPreviewHandler += value;
+                this.PrintFromPreviewEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.printFromPreviewHandler -= value;
+                this.PrintFromPreviewEvent1 -= value;
             }
         }
 
@@ -378,12 +378,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.selChangedHandler += value;
+                this.SelChangedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.selChangedHandler -= value;
+                this.SelChangedEvent1 -= value;
             }
         }
 
@@ -392,12 +392,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.radioCellChangedHandler += value;
+                this.RadioCellChangedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.radioCellChangedHandler -= value;
+                this.RadioCellChangedEvent1 -= value;
             }
         }
 
@@ -406,12 +406,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.endPrintDocHandler += value;
+                this.EndPrintDocEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.endPrintDocHandler -= value;
+                this.EndPrintDocEvent1 -= value;
             }
         }
 
@@ -420,12 +420,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.startPrintDocHandler += value;
+                this.StartPrintDocEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.startPrintDocHandler -= value;
+                this.StartPrintDocEvent1 -= value;
             }
         }
 
@@ -434,12 +434,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.spinCellScrolledHandler += value;
+                this.SpinCellScrolledEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.spinCellScrolledHandler -= value;
+                this.SpinCellScrolledEvent1 -= value;
             }
         }
 
@@ -448,12 +448,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.inputFormulaHandler += value;
+                this.InputFormulaEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.inputFormulaHandler -= value;
+                this.InputFormulaEvent1 -= value;
             }
         }
 
@@ -462,12 +462,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.sheetChangedHandler += value;
+                this.SheetChangedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.sheetChangedHandler -= value;
+                this.SheetChangedEvent1 -= value;
             }
         }
 
@@ -476,12 +476,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowSizeRowHandler += value;
+                this.AllowSizeRowEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowSizeRowHandler -= value;
+                this.AllowSizeRowEvent1 -= value;
             }
         }
 
@@ -490,12 +490,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.editFinishHandler += value;
+                this.EditFinishEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.editFinishHandler -= value;
+                this.EditFinishEvent1 -= value;
             }
         }
 
@@ -504,12 +504,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseMovingHandler += value;
+                this.MouseMovingEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseMovingHandler -= value;
+                this.MouseMovingEvent1 -= value;
             }
         }
 
@@ -518,12 +518,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseDClickHandler += value;
+                this.MouseDClickEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseDClickHandler -= value;
+                this.MouseDClickEvent1 -= value;
             }
         }
 
@@ -532,12 +532,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseRClickHandler += value;
+                this.MouseRClickEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseRClickHandler -= value;
+                this.MouseRClickEvent1 -= value;
             }
         }
 
@@ -546,12 +546,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseLClickHandler += value;
+                this.MouseLClickEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseLClickHandler -= value;
+                this.MouseLClickEvent1 -= value;
             }
         }
 
@@ -560,12 +560,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.topRowChangeHandler += value;
+                this.TopRowChangeEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.topRowChangeHandler -= value;
+                this.TopRowChangeEvent1 -= value;
             }
         }
 
@@ -574,12 +574,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.leftColChangeHandler += value;
+                this.LeftColChangeEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.leftColChangeHandler -= value;
+                this.LeftColChangeEvent1 -= value;
             }
         }
 
@@ -588,12 +588,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowChartGuideHandler += value;
+                this.AllowChartGuideEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowChartGuideHandler -= value;
+                this.AllowChartGuideEvent1 -= value;
             }
         }
 
@@ -602,12 +602,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowDelCellHandler += value;
+                this.AllowDelCellEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowDelCellHandler -= value;
+                this.AllowDelCellEvent1 -= value;
             }
         }
 
@@ -616,12 +616,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowEditCellHandler += value;
+                this.AllowEditCellEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowEditCellHandler -= value;
+                this.AllowEditCellEvent1 -= value;
             }
         }
 
@@ -630,12 +630,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowInputFormulaHandler += value;
+                this.AllowInputFormulaEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowInputFormulaHandler -= value;
+                this.AllowInputFormulaEvent1 -= value;
             }
         }
 
@@ -644,12 +644,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowSizeColHandler += value;
+                this.AllowSizeColEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowSizeColHandler -= value;
+                this.AllowSizeColEvent1 -= value;
             }
         }
 
@@ -658,12 +658,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.allowMoveHandler += value;
+                this.AllowMoveEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.allowMoveHandler -= value;
+                this.AllowMoveEvent1 -= value;
             }
         }
 
@@ -672,12 +672,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.checkCellChangedHandler += value;
+                this.CheckCellChangedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.checkCellChangedHandler -= value;
+                this.CheckCellChangedEvent1 -= value;
             }
         }
 
@@ -686,12 +686,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dropCellSelectedHandler += value;
+                this.DropCellSelectedEvent1 += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dropCellSelectedHandler -= value;
+                this.DropCellSelectedEvent1 -= value;
             }
         }
 

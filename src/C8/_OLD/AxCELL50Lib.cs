@@ -28,6 +28,7 @@ namespace AxCELL50Lib
         private _DCell2000Events_DroptreeItemSelectedEventHandler DroptreeItemSelectedEvent1;
         private _DCell2000Events_CalcFuncExEventHandler CalcFuncExEvent1;
         private EventHandler CalcWorkbookEvent1;
+        private EventHandler OnAfterPrintOnePageEvent1;
         private _DCell2000Events_OnBeforePrintOnePageEventHandler OnBeforePrintOnePageEvent1;
         private _DCell2000Events_ChartSeriesActivedEventHandler ChartSeriesActivedEvent1;
         private _DCell2000Events_ChartItemActivedEventHandler ChartItemActivedEvent1;
@@ -347,5 +348,58 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove { this.OnPasteEvent1 = (_DCell2000Events_OnPasteEventHandler) Delegate.Remove(this.OnPasteEvent1, value); }
         }
+
+        internal void RaiseOnKeyDownEvent(object sender, _DCell2000Events_KeyDownEvent e) { if (this.KeyDownEvent1 != null) { this.KeyDownEvent1(sender, e); } }
+        internal void RaiseOnKeyDown2(object sender, _DCell2000Events_KeyDown2Event e) { if (this.KeyDown2Event1 != null) { this.KeyDown2Event1(sender, e); } }
+        internal void RaiseOnOnPaste(object sender, _DCell2000Events_OnPasteEvent e) { if (this.OnPasteEvent1 != null) { this.OnPasteEvent1(sender, e); } }
+        internal void RaiseOnOnCut(object sender, _DCell2000Events_OnCutEvent e) { if (this.OnCutEvent1 != null) { this.OnCutEvent1(sender, e); } }
+        internal void RaiseOnOnCopy(object sender, _DCell2000Events_OnCopyEvent e) { if (this.OnCopyEvent1 != null) { this.OnCopyEvent1(sender, e); } }
+        internal void RaiseOnChartItemSelected(object sender, _DCell2000Events_ChartItemSelectedEvent e) { if (this.ChartItemSelectedEvent1 != null) { this.ChartItemSelectedEvent1(sender, e); } }
+        internal void RaiseOnInputCellFormula(object sender, _DCell2000Events_InputCellFormulaEvent e) { if (this.InputCellFormulaEvent1 != null) { this.InputCellFormulaEvent1(sender, e); } }
+        internal void RaiseOnOnSelectFloatImage(object sender, _DCell2000Events_OnSelectFloatImageEvent e) { if (this.OnSelectFloatImageEvent1 != null) { this.OnSelectFloatImageEvent1(sender, e); } }
+        internal void RaiseOnOnDelFloatImage(object sender, _DCell2000Events_OnDelFloatImageEvent e) { if (this.OnDelFloatImageEvent1 != null) { this.OnDelFloatImageEvent1(sender, e); } }
+        internal void RaiseOnOnAddFloatImage(object sender, _DCell2000Events_OnAddFloatImageEvent e) { if (this.OnAddFloatImageEvent1 != null) { this.OnAddFloatImageEvent1(sender, e); } }
+        internal void RaiseOnFormulaEdit(object sender, _DCell2000Events_FormulaEditEvent e) { if (this.FormulaEditEvent1 != null) { this.FormulaEditEvent1(sender, e); } }
+        internal void RaiseOnDroptreeItemSelected(object sender, _DCell2000Events_DroptreeItemSelectedEvent e) { if (this.DroptreeItemSelectedEvent1 != null) { this.DroptreeItemSelectedEvent1(sender, e); } }
+        internal void RaiseOnCalcFuncEx(object sender, _DCell2000Events_CalcFuncExEvent e) { if (this.CalcFuncExEvent1 != null) { this.CalcFuncExEvent1(sender, e); } }
+        internal void RaiseOnOnAfterPrintOnePage(object sender, EventArgs e) { if (this.OnAfterPrintOnePageEvent1 != null) { this.OnAfterPrintOnePageEvent1(sender, e); } }
+        internal void RaiseOnOnBeforePrintOnePage(object sender, _DCell2000Events_OnBeforePrintOnePageEvent e) { if (this.OnBeforePrintOnePageEvent1 != null) { this.OnBeforePrintOnePageEvent1(sender, e); } }
+        internal void RaiseOnChartSeriesActived(object sender, _DCell2000Events_ChartSeriesActivedEvent e) { if (this.ChartSeriesActivedEvent1 != null) { this.ChartSeriesActivedEvent1(sender, e); } }
+        internal void RaiseOnChartItemActived(object sender, _DCell2000Events_ChartItemActivedEvent e) { if (this.ChartItemActivedEvent1 != null) { this.ChartItemActivedEvent1(sender, e); } }
+        internal void RaiseOnCompageExpanded(object sender, _DCell2000Events_CompageExpandedEvent e) { if (this.CompageExpandedEvent1 != null) { this.CompageExpandedEvent1(sender, e); } }
+        internal void RaiseOnChangeCell(object sender, _DCell2000Events_ChangeCellEvent e) { if (this.ChangeCellEvent1 != null) { this.ChangeCellEvent1(sender, e); } }
+        internal void RaiseOnAllowEditSheetLabel(object sender, _DCell2000Events_AllowEditSheetLabelEvent e) { if (this.AllowEditSheetLabelEvent1 != null) { this.AllowEditSheetLabelEvent1(sender, e); } }
+        internal void RaiseOnAllowDropEvent(object sender, _DCell2000Events_AllowDropEvent e) { if (this.AllowDropEvent1 != null) { this.AllowDropEvent1(sender, e); } }
+        internal void RaiseOnAllowMerge(object sender, _DCell2000Events_AllowMergeEvent e) { if (this.AllowMergeEvent1 != null) { this.AllowMergeEvent1(sender, e); } }
+        internal void RaiseOnButtonCellClicked(object sender, _DCell2000Events_ButtonCellClickedEvent e) { if (this.ButtonCellClickedEvent1 != null) { this.ButtonCellClickedEvent1(sender, e); } }
+        internal void RaiseOnCalcFunc(object sender, _DCell2000Events_CalcFuncEvent e) { if (this.CalcFuncEvent1 != null) { this.CalcFuncEvent1(sender, e); } }
+        internal void RaiseOnFuncGuide(object sender, _DCell2000Events_FuncGuideEvent e) { if (this.FuncGuideEvent1 != null) { this.FuncGuideEvent1(sender, e); } }
+        internal void RaiseOnQueryFuncGuide(object sender, _DCell2000Events_QueryFuncGuideEvent e) { if (this.QueryFuncGuideEvent1 != null) { this.QueryFuncGuideEvent1(sender, e); } }
+        internal void RaiseOnMenuCommand(object sender, _DCell2000Events_MenuCommandEvent e) { if (this.MenuCommandEvent1 != null) { this.MenuCommandEvent1(sender, e); } }
+        internal void RaiseOnMenuStart(object sender, _DCell2000Events_MenuStartEvent e) { if (this.MenuStartEvent1 != null) { this.MenuStartEvent1(sender, e); } }
+        internal void RaiseOnPrintFromPreview(object sender, _DCell2000Events_PrintFromPreviewEvent e) { if (this.PrintFromPreviewEvent1 != null) { this.PrintFromPreviewEvent1(sender, e); } }
+        internal void RaiseOnSelChanged(object sender, _DCell2000Events_SelChangedEvent e) { if (this.SelChangedEvent1 != null) { this.SelChangedEvent1(sender, e); } }
+        internal void RaiseOnRadioCellChanged(object sender, _DCell2000Events_RadioCellChangedEvent e) { if (this.RadioCellChangedEvent1 != null) { this.RadioCellChangedEvent1(sender, e); } }
+        internal void RaiseOnEndPrintDoc(object sender, _DCell2000Events_EndPrintDocEvent e) { if (this.EndPrintDocEvent1 != null) { this.EndPrintDocEvent1(sender, e); } }
+        internal void RaiseOnStartPrintDoc(object sender, _DCell2000Events_StartPrintDocEvent e) { if (this.StartPrintDocEvent1 != null) { this.StartPrintDocEvent1(sender, e); } }
+        internal void RaiseOnSpinCellScrolled(object sender, _DCell2000Events_SpinCellScrolledEvent e) { if (this.SpinCellScrolledEvent1 != null) { this.SpinCellScrolledEvent1(sender, e); } }
+        internal void RaiseOnInputFormula(object sender, _DCell2000Events_InputFormulaEvent e) { if (this.InputFormulaEvent1 != null) { this.InputFormulaEvent1(sender, e); } }
+        internal void RaiseOnSheetChanged(object sender, _DCell2000Events_SheetChangedEvent e) { if (this.SheetChangedEvent1 != null) { this.SheetChangedEvent1(sender, e); } }
+        internal void RaiseOnAllowSizeRow(object sender, _DCell2000Events_AllowSizeRowEvent e) { if (this.AllowSizeRowEvent1 != null) { this.AllowSizeRowEvent1(sender, e); } }
+        internal void RaiseOnEditFinish(object sender, _DCell2000Events_EditFinishEvent e) { if (this.EditFinishEvent1 != null) { this.EditFinishEvent1(sender, e); } }
+        internal void RaiseOnMouseMoving(object sender, _DCell2000Events_MouseMovingEvent e) { if (this.MouseMovingEvent1 != null) { this.MouseMovingEvent1(sender, e); } }
+        internal void RaiseOnMouseDClick(object sender, _DCell2000Events_MouseDClickEvent e) { if (this.MouseDClickEvent1 != null) { this.MouseDClickEvent1(sender, e); } }
+        internal void RaiseOnMouseRClick(object sender, _DCell2000Events_MouseRClickEvent e) { if (this.MouseRClickEvent1 != null) { this.MouseRClickEvent1(sender, e); } }
+        internal void RaiseOnMouseLClick(object sender, _DCell2000Events_MouseLClickEvent e) { if (this.MouseLClickEvent1 != null) { this.MouseLClickEvent1(sender, e); } }
+        internal void RaiseOnTopRowChange(object sender, _DCell2000Events_TopRowChangeEvent e) { if (this.TopRowChangeEvent1 != null) { this.TopRowChangeEvent1(sender, e); } }
+        internal void RaiseOnLeftColChange(object sender, _DCell2000Events_LeftColChangeEvent e) { if (this.LeftColChangeEvent1 != null) { this.LeftColChangeEvent1(sender, e); } }
+        internal void RaiseOnAllowChartGuide(object sender, _DCell2000Events_AllowChartGuideEvent e) { if (this.AllowChartGuideEvent1 != null) { this.AllowChartGuideEvent1(sender, e); } }
+        internal void RaiseOnAllowDelCell(object sender, _DCell2000Events_AllowDelCellEvent e) { if (this.AllowDelCellEvent1 != null) { this.AllowDelCellEvent1(sender, e); } }
+        internal void RaiseOnAllowEditCell(object sender, _DCell2000Events_AllowEditCellEvent e) { if (this.AllowEditCellEvent1 != null) { this.AllowEditCellEvent1(sender, e); } }
+        internal void RaiseOnAllowInputFormula(object sender, _DCell2000Events_AllowInputFormulaEvent e) { if (this.AllowInputFormulaEvent1 != null) { this.AllowInputFormulaEvent1(sender, e); } }
+        internal void RaiseOnAllowSizeCol(object sender, _DCell2000Events_AllowSizeColEvent e) { if (this.AllowSizeColEvent1 != null) { this.AllowSizeColEvent1(sender, e); } }
+        internal void RaiseOnAllowMove(object sender, _DCell2000Events_AllowMoveEvent e) { if (this.AllowMoveEvent1 != null) { this.AllowMoveEvent1(sender, e); } }
+        internal void RaiseOnCheckCellChanged(object sender, _DCell2000Events_CheckCellChangedEvent e) { if (this.CheckCellChangedEvent1 != null) { this.CheckCellChangedEvent1(sender, e); } }
+        internal void RaiseOnDropCellSelected(object sender, _DCell2000Events_DropCellSelectedEvent e) { if (this.DropCellSelectedEvent1 != null) { this.DropCellSelectedEvent1(sender, e); } }
     }
 }
