@@ -73,6 +73,40 @@ namespace AxCELL50Lib
             base.SetAboutBoxDelegate(new AboutBoxDelegate(this.AboutBox));
         }
 
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = (_DCell2000) base.GetOcx();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxCellEventMulticaster(this);
+                this.cookie = new ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(_DCell2000Events));
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(1)]
         public virtual int Border
         {
