@@ -14,12 +14,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnCutEvent1 += value;
+                this.onCutHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnCutEvent1 -= value;
+                this.onCutHandler -= value;
             }
         }
 
@@ -28,12 +28,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnCopyEvent1 += value;
+                this.onCopyHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnCopyEvent1 -= value;
+                this.onCopyHandler -= value;
             }
         }
 
@@ -42,12 +42,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ChartItemSelectedEvent1 += value;
+                this.chartItemSelectedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ChartItemSelectedEvent1 -= value;
+                this.chartItemSelectedHandler -= value;
             }
         }
 
@@ -56,12 +56,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.InputCellFormulaEvent1 += value;
+                this.inputCellFormulaHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.InputCellFormulaEvent1 -= value;
+                this.inputCellFormulaHandler -= value;
             }
         }
 
@@ -70,12 +70,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnSelectFloatImageEvent1 += value;
+                this.onSelectFloatImageHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnSelectFloatImageEvent1 -= value;
+                this.onSelectFloatImageHandler -= value;
             }
         }
 
@@ -84,12 +84,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnDelFloatImageEvent1 += value;
+                this.onDelFloatImageHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnDelFloatImageEvent1 -= value;
+                this.onDelFloatImageHandler -= value;
             }
         }
 
@@ -98,12 +98,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnAddFloatImageEvent1 += value;
+                this.onAddFloatImageHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnAddFloatImageEvent1 -= value;
+                this.onAddFloatImageHandler -= value;
             }
         }
 
@@ -112,12 +112,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.FormulaEditEvent1 += value;
+                this.formulaEditHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.FormulaEditEvent1 -= value;
+                this.formulaEditHandler -= value;
             }
         }
 
@@ -126,12 +126,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.DroptreeItemSelectedEvent1 += value;
+                this.droptreeItemSelectedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.DroptreeItemSelectedEvent1 -= value;
+                this.droptreeItemSelectedHandler -= value;
             }
         }
 
@@ -140,12 +140,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.CalcFuncExEvent1 += value;
+                this.calcFuncExHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.CalcFuncExEvent1 -= value;
+                this.calcFuncExHandler -= value;
             }
         }
 
@@ -154,12 +154,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnAfterPrintOnePageEvent1 += value;
+                this.onAfterPrintOnePageHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnAfterPrintOnePageEvent1 -= value;
+                this.onAfterPrintOnePageHandler -= value;
             }
         }
 
@@ -168,12 +168,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.OnBeforePrintOnePageEvent1 += value;
+                this.onBeforePrintOnePageHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.OnBeforePrintOnePageEvent1 -= value;
+                this.onBeforePrintOnePageHandler -= value;
             }
         }
 
@@ -182,12 +182,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ChartSeriesActivedEvent1 += value;
+                this.chartSeriesActivedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ChartSeriesActivedEvent1 -= value;
+                this.chartSeriesActivedHandler -= value;
             }
         }
 
@@ -196,12 +196,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ChartItemActivedEvent1 += value;
+                this.chartItemActivedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ChartItemActivedEvent1 -= value;
+                this.chartItemActivedHandler -= value;
             }
         }
 
@@ -210,12 +210,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.CompageExpandedEvent1 += value;
+                this.compageExpandedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.CompageExpandedEvent1 -= value;
+                this.compageExpandedHandler -= value;
             }
         }
 
@@ -224,12 +224,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ChangeCellEvent1 += value;
+                this.changeCellHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ChangeCellEvent1 -= value;
+                this.changeCellHandler -= value;
             }
         }
 
@@ -238,12 +238,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowEditSheetLabelEvent1 += value;
+                this.allowEditSheetLabelHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowEditSheetLabelEvent1 -= value;
+                this.allowEditSheetLabelHandler -= value;
             }
         }
 
@@ -252,12 +252,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowDropEvent1 += value;
+                this.allowDropEventHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowDropEvent1 -= value;
+                this.allowDropEventHandler -= value;
             }
         }
 
@@ -266,12 +266,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowMergeEvent1 += value;
+                this.allowMergeHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowMergeEvent1 -= value;
+                this.allowMergeHandler -= value;
             }
         }
 
@@ -280,12 +280,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ButtonCellClickedEvent1 += value;
+                this.buttonCellClickedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ButtonCellClickedEvent1 -= value;
+                this.buttonCellClickedHandler -= value;
             }
         }
 
@@ -294,12 +294,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.CalcFuncEvent1 += value;
+                this.calcFuncHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.CalcFuncEvent1 -= value;
+                this.calcFuncHandler -= value;
             }
         }
 
@@ -308,12 +308,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.FuncGuideEvent1 += value;
+                this.funcGuideHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.FuncGuideEvent1 -= value;
+                this.funcGuideHandler -= value;
             }
         }
 
@@ -322,12 +322,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.QueryFuncGuideEvent1 += value;
+                this.queryFuncGuideHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.QueryFuncGuideEvent1 -= value;
+                this.queryFuncGuideHandler -= value;
             }
         }
 
@@ -336,12 +336,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MenuCommandEvent1 += value;
+                this.menuCommandHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MenuCommandEvent1 -= value;
+                this.menuCommandHandler -= value;
             }
         }
 
@@ -350,12 +350,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MenuStartEvent1 += value;
+                this.menuStartHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MenuStartEvent1 -= value;
+                this.menuStartHandler -= value;
             }
         }
 
@@ -364,12 +364,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.PrintFromPreviewEvent1 += value;
+                this.printFromPreviewHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.PrintFromPreviewEvent1 -= value;
+                this.printFromPreviewHandler -= value;
             }
         }
 
@@ -378,12 +378,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.SelChangedEvent1 += value;
+                this.selChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.SelChangedEvent1 -= value;
+                this.selChangedHandler -= value;
             }
         }
 
@@ -392,12 +392,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.RadioCellChangedEvent1 += value;
+                this.radioCellChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.RadioCellChangedEvent1 -= value;
+                this.radioCellChangedHandler -= value;
             }
         }
 
@@ -406,12 +406,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.EndPrintDocEvent1 += value;
+                this.endPrintDocHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.EndPrintDocEvent1 -= value;
+                this.endPrintDocHandler -= value;
             }
         }
 
@@ -420,12 +420,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.StartPrintDocEvent1 += value;
+                this.startPrintDocHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.StartPrintDocEvent1 -= value;
+                this.startPrintDocHandler -= value;
             }
         }
 
@@ -434,12 +434,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.SpinCellScrolledEvent1 += value;
+                this.spinCellScrolledHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.SpinCellScrolledEvent1 -= value;
+                this.spinCellScrolledHandler -= value;
             }
         }
 
@@ -448,12 +448,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.InputFormulaEvent1 += value;
+                this.inputFormulaHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.InputFormulaEvent1 -= value;
+                this.inputFormulaHandler -= value;
             }
         }
 
@@ -462,12 +462,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.SheetChangedEvent1 += value;
+                this.sheetChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.SheetChangedEvent1 -= value;
+                this.sheetChangedHandler -= value;
             }
         }
 
@@ -476,12 +476,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowSizeRowEvent1 += value;
+                this.allowSizeRowHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowSizeRowEvent1 -= value;
+                this.allowSizeRowHandler -= value;
             }
         }
 
@@ -490,12 +490,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.EditFinishEvent1 += value;
+                this.editFinishHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.EditFinishEvent1 -= value;
+                this.editFinishHandler -= value;
             }
         }
 
@@ -504,12 +504,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseMovingEvent1 += value;
+                this.mouseMovingHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseMovingEvent1 -= value;
+                this.mouseMovingHandler -= value;
             }
         }
 
@@ -518,12 +518,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseDClickEvent1 += value;
+                this.mouseDClickHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseDClickEvent1 -= value;
+                this.mouseDClickHandler -= value;
             }
         }
 
@@ -532,12 +532,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseRClickEvent1 += value;
+                this.mouseRClickHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseRClickEvent1 -= value;
+                this.mouseRClickHandler -= value;
             }
         }
 
@@ -546,12 +546,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.MouseLClickEvent1 += value;
+                this.mouseLClickHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.MouseLClickEvent1 -= value;
+                this.mouseLClickHandler -= value;
             }
         }
 
@@ -560,12 +560,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.TopRowChangeEvent1 += value;
+                this.topRowChangeHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.TopRowChangeEvent1 -= value;
+                this.topRowChangeHandler -= value;
             }
         }
 
@@ -574,12 +574,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.LeftColChangeEvent1 += value;
+                this.leftColChangeHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.LeftColChangeEvent1 -= value;
+                this.leftColChangeHandler -= value;
             }
         }
 
@@ -588,12 +588,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowChartGuideEvent1 += value;
+                this.allowChartGuideHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowChartGuideEvent1 -= value;
+                this.allowChartGuideHandler -= value;
             }
         }
 
@@ -602,12 +602,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowDelCellEvent1 += value;
+                this.allowDelCellHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowDelCellEvent1 -= value;
+                this.allowDelCellHandler -= value;
             }
         }
 
@@ -616,12 +616,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowEditCellEvent1 += value;
+                this.allowEditCellHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowEditCellEvent1 -= value;
+                this.allowEditCellHandler -= value;
             }
         }
 
@@ -630,12 +630,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowInputFormulaEvent1 += value;
+                this.allowInputFormulaHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowInputFormulaEvent1 -= value;
+                this.allowInputFormulaHandler -= value;
             }
         }
 
@@ -644,12 +644,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowSizeColEvent1 += value;
+                this.allowSizeColHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowSizeColEvent1 -= value;
+                this.allowSizeColHandler -= value;
             }
         }
 
@@ -658,12 +658,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.AllowMoveEvent1 += value;
+                this.allowMoveHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.AllowMoveEvent1 -= value;
+                this.allowMoveHandler -= value;
             }
         }
 
@@ -672,12 +672,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.CheckCellChangedEvent1 += value;
+                this.checkCellChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.CheckCellChangedEvent1 -= value;
+                this.checkCellChangedHandler -= value;
             }
         }
 
@@ -686,12 +686,12 @@ namespace AxCELL50Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.DropCellSelectedEvent1 += value;
+                this.dropCellSelectedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.DropCellSelectedEvent1 -= value;
+                this.dropCellSelectedHandler -= value;
             }
         }
 

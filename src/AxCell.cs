@@ -14,59 +14,59 @@ namespace AxCELL50Lib
         private _DCell2000 ocx;
         private AxCellEventMulticaster eventMulticaster;
         private ConnectionPointCookie cookie;
-        private _DCell2000Events_KeyDownEventHandler KeyDownEvent1;
-        private _DCell2000Events_KeyDown2EventHandler KeyDown2Event1;
-        private _DCell2000Events_OnPasteEventHandler OnPasteEvent1;
-        private _DCell2000Events_OnCutEventHandler OnCutEvent1;
-        private _DCell2000Events_OnCopyEventHandler OnCopyEvent1;
-        private _DCell2000Events_ChartItemSelectedEventHandler ChartItemSelectedEvent1;
-        private _DCell2000Events_InputCellFormulaEventHandler InputCellFormulaEvent1;
-        private _DCell2000Events_OnSelectFloatImageEventHandler OnSelectFloatImageEvent1;
-        private _DCell2000Events_OnDelFloatImageEventHandler OnDelFloatImageEvent1;
-        private _DCell2000Events_OnAddFloatImageEventHandler OnAddFloatImageEvent1;
-        private _DCell2000Events_FormulaEditEventHandler FormulaEditEvent1;
-        private _DCell2000Events_DroptreeItemSelectedEventHandler DroptreeItemSelectedEvent1;
-        private _DCell2000Events_CalcFuncExEventHandler CalcFuncExEvent1;
-        private EventHandler CalcWorkbookEvent1;
-        private EventHandler OnAfterPrintOnePageEvent1;
-        private _DCell2000Events_OnBeforePrintOnePageEventHandler OnBeforePrintOnePageEvent1;
-        private _DCell2000Events_ChartSeriesActivedEventHandler ChartSeriesActivedEvent1;
-        private _DCell2000Events_ChartItemActivedEventHandler ChartItemActivedEvent1;
-        private _DCell2000Events_CompageExpandedEventHandler CompageExpandedEvent1;
-        private _DCell2000Events_ChangeCellEventHandler ChangeCellEvent1;
-        private _DCell2000Events_AllowEditSheetLabelEventHandler AllowEditSheetLabelEvent1;
-        private _DCell2000Events_AllowDropEventHandler AllowDropEvent1;
-        private _DCell2000Events_AllowMergeEventHandler AllowMergeEvent1;
-        private _DCell2000Events_ButtonCellClickedEventHandler ButtonCellClickedEvent1;
-        private _DCell2000Events_CalcFuncEventHandler CalcFuncEvent1;
-        private _DCell2000Events_FuncGuideEventHandler FuncGuideEvent1;
-        private _DCell2000Events_QueryFuncGuideEventHandler QueryFuncGuideEvent1;
-        private _DCell2000Events_MenuCommandEventHandler MenuCommandEvent1;
-        private _DCell2000Events_MenuStartEventHandler MenuStartEvent1;
-        private _DCell2000Events_PrintFromPreviewEventHandler PrintFromPreviewEvent1;
-        private _DCell2000Events_SelChangedEventHandler SelChangedEvent1;
-        private _DCell2000Events_RadioCellChangedEventHandler RadioCellChangedEvent1;
-        private _DCell2000Events_EndPrintDocEventHandler EndPrintDocEvent1;
-        private _DCell2000Events_StartPrintDocEventHandler StartPrintDocEvent1;
-        private _DCell2000Events_SpinCellScrolledEventHandler SpinCellScrolledEvent1;
-        private _DCell2000Events_InputFormulaEventHandler InputFormulaEvent1;
-        private _DCell2000Events_SheetChangedEventHandler SheetChangedEvent1;
-        private _DCell2000Events_AllowSizeRowEventHandler AllowSizeRowEvent1;
-        private _DCell2000Events_EditFinishEventHandler EditFinishEvent1;
-        private _DCell2000Events_MouseMovingEventHandler MouseMovingEvent1;
-        private _DCell2000Events_MouseDClickEventHandler MouseDClickEvent1;
-        private _DCell2000Events_MouseRClickEventHandler MouseRClickEvent1;
-        private _DCell2000Events_MouseLClickEventHandler MouseLClickEvent1;
-        private _DCell2000Events_TopRowChangeEventHandler TopRowChangeEvent1;
-        private _DCell2000Events_LeftColChangeEventHandler LeftColChangeEvent1;
-        private _DCell2000Events_AllowChartGuideEventHandler AllowChartGuideEvent1;
-        private _DCell2000Events_AllowDelCellEventHandler AllowDelCellEvent1;
-        private _DCell2000Events_AllowEditCellEventHandler AllowEditCellEvent1;
-        private _DCell2000Events_AllowInputFormulaEventHandler AllowInputFormulaEvent1;
-        private _DCell2000Events_AllowSizeColEventHandler AllowSizeColEvent1;
-        private _DCell2000Events_AllowMoveEventHandler AllowMoveEvent1;
-        private _DCell2000Events_CheckCellChangedEventHandler CheckCellChangedEvent1;
-        private _DCell2000Events_DropCellSelectedEventHandler DropCellSelectedEvent1;
+        private _DCell2000Events_KeyDownEventHandler keyDownEventHandler;
+        private _DCell2000Events_KeyDown2EventHandler keyDown2Handler;
+        private _DCell2000Events_OnPasteEventHandler onPasteHandler;
+        private _DCell2000Events_OnCutEventHandler onCutHandler;
+        private _DCell2000Events_OnCopyEventHandler onCopyHandler;
+        private _DCell2000Events_ChartItemSelectedEventHandler chartItemSelectedHandler;
+        private _DCell2000Events_InputCellFormulaEventHandler inputCellFormulaHandler;
+        private _DCell2000Events_OnSelectFloatImageEventHandler onSelectFloatImageHandler;
+        private _DCell2000Events_OnDelFloatImageEventHandler onDelFloatImageHandler;
+        private _DCell2000Events_OnAddFloatImageEventHandler onAddFloatImageHandler;
+        private _DCell2000Events_FormulaEditEventHandler formulaEditHandler;
+        private _DCell2000Events_DroptreeItemSelectedEventHandler droptreeItemSelectedHandler;
+        private _DCell2000Events_CalcFuncExEventHandler calcFuncExHandler;
+        private EventHandler calcWorkbookHandler;
+        private EventHandler onAfterPrintOnePageHandler;
+        private _DCell2000Events_OnBeforePrintOnePageEventHandler onBeforePrintOnePageHandler;
+        private _DCell2000Events_ChartSeriesActivedEventHandler chartSeriesActivedHandler;
+        private _DCell2000Events_ChartItemActivedEventHandler chartItemActivedHandler;
+        private _DCell2000Events_CompageExpandedEventHandler compageExpandedHandler;
+        private _DCell2000Events_ChangeCellEventHandler changeCellHandler;
+        private _DCell2000Events_AllowEditSheetLabelEventHandler allowEditSheetLabelHandler;
+        private _DCell2000Events_AllowDropEventHandler allowDropEventHandler;
+        private _DCell2000Events_AllowMergeEventHandler allowMergeHandler;
+        private _DCell2000Events_ButtonCellClickedEventHandler buttonCellClickedHandler;
+        private _DCell2000Events_CalcFuncEventHandler calcFuncHandler;
+        private _DCell2000Events_FuncGuideEventHandler funcGuideHandler;
+        private _DCell2000Events_QueryFuncGuideEventHandler queryFuncGuideHandler;
+        private _DCell2000Events_MenuCommandEventHandler menuCommandHandler;
+        private _DCell2000Events_MenuStartEventHandler menuStartHandler;
+        private _DCell2000Events_PrintFromPreviewEventHandler printFromPreviewHandler;
+        private _DCell2000Events_SelChangedEventHandler selChangedHandler;
+        private _DCell2000Events_RadioCellChangedEventHandler radioCellChangedHandler;
+        private _DCell2000Events_EndPrintDocEventHandler endPrintDocHandler;
+        private _DCell2000Events_StartPrintDocEventHandler startPrintDocHandler;
+        private _DCell2000Events_SpinCellScrolledEventHandler spinCellScrolledHandler;
+        private _DCell2000Events_InputFormulaEventHandler inputFormulaHandler;
+        private _DCell2000Events_SheetChangedEventHandler sheetChangedHandler;
+        private _DCell2000Events_AllowSizeRowEventHandler allowSizeRowHandler;
+        private _DCell2000Events_EditFinishEventHandler editFinishHandler;
+        private _DCell2000Events_MouseMovingEventHandler mouseMovingHandler;
+        private _DCell2000Events_MouseDClickEventHandler mouseDClickHandler;
+        private _DCell2000Events_MouseRClickEventHandler mouseRClickHandler;
+        private _DCell2000Events_MouseLClickEventHandler mouseLClickHandler;
+        private _DCell2000Events_TopRowChangeEventHandler topRowChangeHandler;
+        private _DCell2000Events_LeftColChangeEventHandler leftColChangeHandler;
+        private _DCell2000Events_AllowChartGuideEventHandler allowChartGuideHandler;
+        private _DCell2000Events_AllowDelCellEventHandler allowDelCellHandler;
+        private _DCell2000Events_AllowEditCellEventHandler allowEditCellHandler;
+        private _DCell2000Events_AllowInputFormulaEventHandler allowInputFormulaHandler;
+        private _DCell2000Events_AllowSizeColEventHandler allowSizeColHandler;
+        private _DCell2000Events_AllowMoveEventHandler allowMoveHandler;
+        private _DCell2000Events_CheckCellChangedEventHandler checkCellChangedHandler;
+        private _DCell2000Events_DropCellSelectedEventHandler dropCellSelectedHandler;
 
         public AxCell() : base("01e85c96-0576-423c-aa35-4de078412088")
         {
@@ -362,78 +362,78 @@ namespace AxCELL50Lib
         public event _DCell2000Events_KeyDownEventHandler KeyDownEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.KeyDownEvent1 = (_DCell2000Events_KeyDownEventHandler) Delegate.Combine(this.KeyDownEvent1, value); }
+            add { this.keyDownEventHandler = (_DCell2000Events_KeyDownEventHandler) Delegate.Combine(this.keyDownEventHandler, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.KeyDownEvent1 = (_DCell2000Events_KeyDownEventHandler) Delegate.Remove(this.KeyDownEvent1, value); }
+            remove { this.keyDownEventHandler = (_DCell2000Events_KeyDownEventHandler) Delegate.Remove(this.keyDownEventHandler, value); }
         }
 
         public event _DCell2000Events_KeyDown2EventHandler KeyDown2
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.KeyDown2Event1 = (_DCell2000Events_KeyDown2EventHandler) Delegate.Combine(this.KeyDown2Event1, value); }
+            add { this.keyDown2Handler = (_DCell2000Events_KeyDown2EventHandler) Delegate.Combine(this.keyDown2Handler, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.KeyDown2Event1 = (_DCell2000Events_KeyDown2EventHandler) Delegate.Remove(this.KeyDown2Event1, value); }
+            remove { this.keyDown2Handler = (_DCell2000Events_KeyDown2EventHandler) Delegate.Remove(this.keyDown2Handler, value); }
         }
 
         public event _DCell2000Events_OnPasteEventHandler OnPaste
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.OnPasteEvent1 = (_DCell2000Events_OnPasteEventHandler) Delegate.Combine(this.OnPasteEvent1, value); }
+            add { this.onPasteHandler = (_DCell2000Events_OnPasteEventHandler) Delegate.Combine(this.onPasteHandler, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.OnPasteEvent1 = (_DCell2000Events_OnPasteEventHandler) Delegate.Remove(this.OnPasteEvent1, value); }
+            remove { this.onPasteHandler = (_DCell2000Events_OnPasteEventHandler) Delegate.Remove(this.onPasteHandler, value); }
         }
 
-        internal void RaiseOnKeyDownEvent(object sender, _DCell2000Events_KeyDownEvent e) { if (this.KeyDownEvent1 != null) { this.KeyDownEvent1(sender, e); } }
-        internal void RaiseOnKeyDown2(object sender, _DCell2000Events_KeyDown2Event e) { if (this.KeyDown2Event1 != null) { this.KeyDown2Event1(sender, e); } }
-        internal void RaiseOnOnPaste(object sender, _DCell2000Events_OnPasteEvent e) { if (this.OnPasteEvent1 != null) { this.OnPasteEvent1(sender, e); } }
-        internal void RaiseOnOnCut(object sender, _DCell2000Events_OnCutEvent e) { if (this.OnCutEvent1 != null) { this.OnCutEvent1(sender, e); } }
-        internal void RaiseOnOnCopy(object sender, _DCell2000Events_OnCopyEvent e) { if (this.OnCopyEvent1 != null) { this.OnCopyEvent1(sender, e); } }
-        internal void RaiseOnChartItemSelected(object sender, _DCell2000Events_ChartItemSelectedEvent e) { if (this.ChartItemSelectedEvent1 != null) { this.ChartItemSelectedEvent1(sender, e); } }
-        internal void RaiseOnInputCellFormula(object sender, _DCell2000Events_InputCellFormulaEvent e) { if (this.InputCellFormulaEvent1 != null) { this.InputCellFormulaEvent1(sender, e); } }
-        internal void RaiseOnOnSelectFloatImage(object sender, _DCell2000Events_OnSelectFloatImageEvent e) { if (this.OnSelectFloatImageEvent1 != null) { this.OnSelectFloatImageEvent1(sender, e); } }
-        internal void RaiseOnOnDelFloatImage(object sender, _DCell2000Events_OnDelFloatImageEvent e) { if (this.OnDelFloatImageEvent1 != null) { this.OnDelFloatImageEvent1(sender, e); } }
-        internal void RaiseOnOnAddFloatImage(object sender, _DCell2000Events_OnAddFloatImageEvent e) { if (this.OnAddFloatImageEvent1 != null) { this.OnAddFloatImageEvent1(sender, e); } }
-        internal void RaiseOnFormulaEdit(object sender, _DCell2000Events_FormulaEditEvent e) { if (this.FormulaEditEvent1 != null) { this.FormulaEditEvent1(sender, e); } }
-        internal void RaiseOnDroptreeItemSelected(object sender, _DCell2000Events_DroptreeItemSelectedEvent e) { if (this.DroptreeItemSelectedEvent1 != null) { this.DroptreeItemSelectedEvent1(sender, e); } }
-        internal void RaiseOnCalcFuncEx(object sender, _DCell2000Events_CalcFuncExEvent e) { if (this.CalcFuncExEvent1 != null) { this.CalcFuncExEvent1(sender, e); } }
-        internal void RaiseOnOnAfterPrintOnePage(object sender, EventArgs e) { if (this.OnAfterPrintOnePageEvent1 != null) { this.OnAfterPrintOnePageEvent1(sender, e); } }
-        internal void RaiseOnOnBeforePrintOnePage(object sender, _DCell2000Events_OnBeforePrintOnePageEvent e) { if (this.OnBeforePrintOnePageEvent1 != null) { this.OnBeforePrintOnePageEvent1(sender, e); } }
-        internal void RaiseOnChartSeriesActived(object sender, _DCell2000Events_ChartSeriesActivedEvent e) { if (this.ChartSeriesActivedEvent1 != null) { this.ChartSeriesActivedEvent1(sender, e); } }
-        internal void RaiseOnChartItemActived(object sender, _DCell2000Events_ChartItemActivedEvent e) { if (this.ChartItemActivedEvent1 != null) { this.ChartItemActivedEvent1(sender, e); } }
-        internal void RaiseOnCompageExpanded(object sender, _DCell2000Events_CompageExpandedEvent e) { if (this.CompageExpandedEvent1 != null) { this.CompageExpandedEvent1(sender, e); } }
-        internal void RaiseOnChangeCell(object sender, _DCell2000Events_ChangeCellEvent e) { if (this.ChangeCellEvent1 != null) { this.ChangeCellEvent1(sender, e); } }
-        internal void RaiseOnAllowEditSheetLabel(object sender, _DCell2000Events_AllowEditSheetLabelEvent e) { if (this.AllowEditSheetLabelEvent1 != null) { this.AllowEditSheetLabelEvent1(sender, e); } }
-        internal void RaiseOnAllowDropEvent(object sender, _DCell2000Events_AllowDropEvent e) { if (this.AllowDropEvent1 != null) { this.AllowDropEvent1(sender, e); } }
-        internal void RaiseOnAllowMerge(object sender, _DCell2000Events_AllowMergeEvent e) { if (this.AllowMergeEvent1 != null) { this.AllowMergeEvent1(sender, e); } }
-        internal void RaiseOnButtonCellClicked(object sender, _DCell2000Events_ButtonCellClickedEvent e) { if (this.ButtonCellClickedEvent1 != null) { this.ButtonCellClickedEvent1(sender, e); } }
-        internal void RaiseOnCalcFunc(object sender, _DCell2000Events_CalcFuncEvent e) { if (this.CalcFuncEvent1 != null) { this.CalcFuncEvent1(sender, e); } }
-        internal void RaiseOnFuncGuide(object sender, _DCell2000Events_FuncGuideEvent e) { if (this.FuncGuideEvent1 != null) { this.FuncGuideEvent1(sender, e); } }
-        internal void RaiseOnQueryFuncGuide(object sender, _DCell2000Events_QueryFuncGuideEvent e) { if (this.QueryFuncGuideEvent1 != null) { this.QueryFuncGuideEvent1(sender, e); } }
-        internal void RaiseOnMenuCommand(object sender, _DCell2000Events_MenuCommandEvent e) { if (this.MenuCommandEvent1 != null) { this.MenuCommandEvent1(sender, e); } }
-        internal void RaiseOnMenuStart(object sender, _DCell2000Events_MenuStartEvent e) { if (this.MenuStartEvent1 != null) { this.MenuStartEvent1(sender, e); } }
-        internal void RaiseOnPrintFromPreview(object sender, _DCell2000Events_PrintFromPreviewEvent e) { if (this.PrintFromPreviewEvent1 != null) { this.PrintFromPreviewEvent1(sender, e); } }
-        internal void RaiseOnSelChanged(object sender, _DCell2000Events_SelChangedEvent e) { if (this.SelChangedEvent1 != null) { this.SelChangedEvent1(sender, e); } }
-        internal void RaiseOnRadioCellChanged(object sender, _DCell2000Events_RadioCellChangedEvent e) { if (this.RadioCellChangedEvent1 != null) { this.RadioCellChangedEvent1(sender, e); } }
-        internal void RaiseOnEndPrintDoc(object sender, _DCell2000Events_EndPrintDocEvent e) { if (this.EndPrintDocEvent1 != null) { this.EndPrintDocEvent1(sender, e); } }
-        internal void RaiseOnStartPrintDoc(object sender, _DCell2000Events_StartPrintDocEvent e) { if (this.StartPrintDocEvent1 != null) { this.StartPrintDocEvent1(sender, e); } }
-        internal void RaiseOnSpinCellScrolled(object sender, _DCell2000Events_SpinCellScrolledEvent e) { if (this.SpinCellScrolledEvent1 != null) { this.SpinCellScrolledEvent1(sender, e); } }
-        internal void RaiseOnInputFormula(object sender, _DCell2000Events_InputFormulaEvent e) { if (this.InputFormulaEvent1 != null) { this.InputFormulaEvent1(sender, e); } }
-        internal void RaiseOnSheetChanged(object sender, _DCell2000Events_SheetChangedEvent e) { if (this.SheetChangedEvent1 != null) { this.SheetChangedEvent1(sender, e); } }
-        internal void RaiseOnAllowSizeRow(object sender, _DCell2000Events_AllowSizeRowEvent e) { if (this.AllowSizeRowEvent1 != null) { this.AllowSizeRowEvent1(sender, e); } }
-        internal void RaiseOnEditFinish(object sender, _DCell2000Events_EditFinishEvent e) { if (this.EditFinishEvent1 != null) { this.EditFinishEvent1(sender, e); } }
-        internal void RaiseOnMouseMoving(object sender, _DCell2000Events_MouseMovingEvent e) { if (this.MouseMovingEvent1 != null) { this.MouseMovingEvent1(sender, e); } }
-        internal void RaiseOnMouseDClick(object sender, _DCell2000Events_MouseDClickEvent e) { if (this.MouseDClickEvent1 != null) { this.MouseDClickEvent1(sender, e); } }
-        internal void RaiseOnMouseRClick(object sender, _DCell2000Events_MouseRClickEvent e) { if (this.MouseRClickEvent1 != null) { this.MouseRClickEvent1(sender, e); } }
-        internal void RaiseOnMouseLClick(object sender, _DCell2000Events_MouseLClickEvent e) { if (this.MouseLClickEvent1 != null) { this.MouseLClickEvent1(sender, e); } }
-        internal void RaiseOnTopRowChange(object sender, _DCell2000Events_TopRowChangeEvent e) { if (this.TopRowChangeEvent1 != null) { this.TopRowChangeEvent1(sender, e); } }
-        internal void RaiseOnLeftColChange(object sender, _DCell2000Events_LeftColChangeEvent e) { if (this.LeftColChangeEvent1 != null) { this.LeftColChangeEvent1(sender, e); } }
-        internal void RaiseOnAllowChartGuide(object sender, _DCell2000Events_AllowChartGuideEvent e) { if (this.AllowChartGuideEvent1 != null) { this.AllowChartGuideEvent1(sender, e); } }
-        internal void RaiseOnAllowDelCell(object sender, _DCell2000Events_AllowDelCellEvent e) { if (this.AllowDelCellEvent1 != null) { this.AllowDelCellEvent1(sender, e); } }
-        internal void RaiseOnAllowEditCell(object sender, _DCell2000Events_AllowEditCellEvent e) { if (this.AllowEditCellEvent1 != null) { this.AllowEditCellEvent1(sender, e); } }
-        internal void RaiseOnAllowInputFormula(object sender, _DCell2000Events_AllowInputFormulaEvent e) { if (this.AllowInputFormulaEvent1 != null) { this.AllowInputFormulaEvent1(sender, e); } }
-        internal void RaiseOnAllowSizeCol(object sender, _DCell2000Events_AllowSizeColEvent e) { if (this.AllowSizeColEvent1 != null) { this.AllowSizeColEvent1(sender, e); } }
-        internal void RaiseOnAllowMove(object sender, _DCell2000Events_AllowMoveEvent e) { if (this.AllowMoveEvent1 != null) { this.AllowMoveEvent1(sender, e); } }
-        internal void RaiseOnCheckCellChanged(object sender, _DCell2000Events_CheckCellChangedEvent e) { if (this.CheckCellChangedEvent1 != null) { this.CheckCellChangedEvent1(sender, e); } }
-        internal void RaiseOnDropCellSelected(object sender, _DCell2000Events_DropCellSelectedEvent e) { if (this.DropCellSelectedEvent1 != null) { this.DropCellSelectedEvent1(sender, e); } }
+        internal void RaiseOnKeyDownEvent(object sender, _DCell2000Events_KeyDownEvent e) { if (this.keyDownEventHandler != null) { this.keyDownEventHandler(sender, e); } }
+        internal void RaiseOnKeyDown2(object sender, _DCell2000Events_KeyDown2Event e) { if (this.keyDown2Handler != null) { this.keyDown2Handler(sender, e); } }
+        internal void RaiseOnOnPaste(object sender, _DCell2000Events_OnPasteEvent e) { if (this.onPasteHandler != null) { this.onPasteHandler(sender, e); } }
+        internal void RaiseOnOnCut(object sender, _DCell2000Events_OnCutEvent e) { if (this.onCutHandler != null) { this.onCutHandler(sender, e); } }
+        internal void RaiseOnOnCopy(object sender, _DCell2000Events_OnCopyEvent e) { if (this.onCopyHandler != null) { this.onCopyHandler(sender, e); } }
+        internal void RaiseOnChartItemSelected(object sender, _DCell2000Events_ChartItemSelectedEvent e) { if (this.chartItemSelectedHandler != null) { this.chartItemSelectedHandler(sender, e); } }
+        internal void RaiseOnInputCellFormula(object sender, _DCell2000Events_InputCellFormulaEvent e) { if (this.inputCellFormulaHandler != null) { this.inputCellFormulaHandler(sender, e); } }
+        internal void RaiseOnOnSelectFloatImage(object sender, _DCell2000Events_OnSelectFloatImageEvent e) { if (this.onSelectFloatImageHandler != null) { this.onSelectFloatImageHandler(sender, e); } }
+        internal void RaiseOnOnDelFloatImage(object sender, _DCell2000Events_OnDelFloatImageEvent e) { if (this.onDelFloatImageHandler != null) { this.onDelFloatImageHandler(sender, e); } }
+        internal void RaiseOnOnAddFloatImage(object sender, _DCell2000Events_OnAddFloatImageEvent e) { if (this.onAddFloatImageHandler != null) { this.onAddFloatImageHandler(sender, e); } }
+        internal void RaiseOnFormulaEdit(object sender, _DCell2000Events_FormulaEditEvent e) { if (this.formulaEditHandler != null) { this.formulaEditHandler(sender, e); } }
+        internal void RaiseOnDroptreeItemSelected(object sender, _DCell2000Events_DroptreeItemSelectedEvent e) { if (this.droptreeItemSelectedHandler != null) { this.droptreeItemSelectedHandler(sender, e); } }
+        internal void RaiseOnCalcFuncEx(object sender, _DCell2000Events_CalcFuncExEvent e) { if (this.calcFuncExHandler != null) { this.calcFuncExHandler(sender, e); } }
+        internal void RaiseOnOnAfterPrintOnePage(object sender, EventArgs e) { if (this.onAfterPrintOnePageHandler != null) { this.onAfterPrintOnePageHandler(sender, e); } }
+        internal void RaiseOnOnBeforePrintOnePage(object sender, _DCell2000Events_OnBeforePrintOnePageEvent e) { if (this.onBeforePrintOnePageHandler != null) { this.onBeforePrintOnePageHandler(sender, e); } }
+        internal void RaiseOnChartSeriesActived(object sender, _DCell2000Events_ChartSeriesActivedEvent e) { if (this.chartSeriesActivedHandler != null) { this.chartSeriesActivedHandler(sender, e); } }
+        internal void RaiseOnChartItemActived(object sender, _DCell2000Events_ChartItemActivedEvent e) { if (this.chartItemActivedHandler != null) { this.chartItemActivedHandler(sender, e); } }
+        internal void RaiseOnCompageExpanded(object sender, _DCell2000Events_CompageExpandedEvent e) { if (this.compageExpandedHandler != null) { this.compageExpandedHandler(sender, e); } }
+        internal void RaiseOnChangeCell(object sender, _DCell2000Events_ChangeCellEvent e) { if (this.changeCellHandler != null) { this.changeCellHandler(sender, e); } }
+        internal void RaiseOnAllowEditSheetLabel(object sender, _DCell2000Events_AllowEditSheetLabelEvent e) { if (this.allowEditSheetLabelHandler != null) { this.allowEditSheetLabelHandler(sender, e); } }
+        internal void RaiseOnAllowDropEvent(object sender, _DCell2000Events_AllowDropEvent e) { if (this.allowDropEventHandler != null) { this.allowDropEventHandler(sender, e); } }
+        internal void RaiseOnAllowMerge(object sender, _DCell2000Events_AllowMergeEvent e) { if (this.allowMergeHandler != null) { this.allowMergeHandler(sender, e); } }
+        internal void RaiseOnButtonCellClicked(object sender, _DCell2000Events_ButtonCellClickedEvent e) { if (this.buttonCellClickedHandler != null) { this.buttonCellClickedHandler(sender, e); } }
+        internal void RaiseOnCalcFunc(object sender, _DCell2000Events_CalcFuncEvent e) { if (this.calcFuncHandler != null) { this.calcFuncHandler(sender, e); } }
+        internal void RaiseOnFuncGuide(object sender, _DCell2000Events_FuncGuideEvent e) { if (this.funcGuideHandler != null) { this.funcGuideHandler(sender, e); } }
+        internal void RaiseOnQueryFuncGuide(object sender, _DCell2000Events_QueryFuncGuideEvent e) { if (this.queryFuncGuideHandler != null) { this.queryFuncGuideHandler(sender, e); } }
+        internal void RaiseOnMenuCommand(object sender, _DCell2000Events_MenuCommandEvent e) { if (this.menuCommandHandler != null) { this.menuCommandHandler(sender, e); } }
+        internal void RaiseOnMenuStart(object sender, _DCell2000Events_MenuStartEvent e) { if (this.menuStartHandler != null) { this.menuStartHandler(sender, e); } }
+        internal void RaiseOnPrintFromPreview(object sender, _DCell2000Events_PrintFromPreviewEvent e) { if (this.printFromPreviewHandler != null) { this.printFromPreviewHandler(sender, e); } }
+        internal void RaiseOnSelChanged(object sender, _DCell2000Events_SelChangedEvent e) { if (this.selChangedHandler != null) { this.selChangedHandler(sender, e); } }
+        internal void RaiseOnRadioCellChanged(object sender, _DCell2000Events_RadioCellChangedEvent e) { if (this.radioCellChangedHandler != null) { this.radioCellChangedHandler(sender, e); } }
+        internal void RaiseOnEndPrintDoc(object sender, _DCell2000Events_EndPrintDocEvent e) { if (this.endPrintDocHandler != null) { this.endPrintDocHandler(sender, e); } }
+        internal void RaiseOnStartPrintDoc(object sender, _DCell2000Events_StartPrintDocEvent e) { if (this.startPrintDocHandler != null) { this.startPrintDocHandler(sender, e); } }
+        internal void RaiseOnSpinCellScrolled(object sender, _DCell2000Events_SpinCellScrolledEvent e) { if (this.spinCellScrolledHandler != null) { this.spinCellScrolledHandler(sender, e); } }
+        internal void RaiseOnInputFormula(object sender, _DCell2000Events_InputFormulaEvent e) { if (this.inputFormulaHandler != null) { this.inputFormulaHandler(sender, e); } }
+        internal void RaiseOnSheetChanged(object sender, _DCell2000Events_SheetChangedEvent e) { if (this.sheetChangedHandler != null) { this.sheetChangedHandler(sender, e); } }
+        internal void RaiseOnAllowSizeRow(object sender, _DCell2000Events_AllowSizeRowEvent e) { if (this.allowSizeRowHandler != null) { this.allowSizeRowHandler(sender, e); } }
+        internal void RaiseOnEditFinish(object sender, _DCell2000Events_EditFinishEvent e) { if (this.editFinishHandler != null) { this.editFinishHandler(sender, e); } }
+        internal void RaiseOnMouseMoving(object sender, _DCell2000Events_MouseMovingEvent e) { if (this.mouseMovingHandler != null) { this.mouseMovingHandler(sender, e); } }
+        internal void RaiseOnMouseDClick(object sender, _DCell2000Events_MouseDClickEvent e) { if (this.mouseDClickHandler != null) { this.mouseDClickHandler(sender, e); } }
+        internal void RaiseOnMouseRClick(object sender, _DCell2000Events_MouseRClickEvent e) { if (this.mouseRClickHandler != null) { this.mouseRClickHandler(sender, e); } }
+        internal void RaiseOnMouseLClick(object sender, _DCell2000Events_MouseLClickEvent e) { if (this.mouseLClickHandler != null) { this.mouseLClickHandler(sender, e); } }
+        internal void RaiseOnTopRowChange(object sender, _DCell2000Events_TopRowChangeEvent e) { if (this.topRowChangeHandler != null) { this.topRowChangeHandler(sender, e); } }
+        internal void RaiseOnLeftColChange(object sender, _DCell2000Events_LeftColChangeEvent e) { if (this.leftColChangeHandler != null) { this.leftColChangeHandler(sender, e); } }
+        internal void RaiseOnAllowChartGuide(object sender, _DCell2000Events_AllowChartGuideEvent e) { if (this.allowChartGuideHandler != null) { this.allowChartGuideHandler(sender, e); } }
+        internal void RaiseOnAllowDelCell(object sender, _DCell2000Events_AllowDelCellEvent e) { if (this.allowDelCellHandler != null) { this.allowDelCellHandler(sender, e); } }
+        internal void RaiseOnAllowEditCell(object sender, _DCell2000Events_AllowEditCellEvent e) { if (this.allowEditCellHandler != null) { this.allowEditCellHandler(sender, e); } }
+        internal void RaiseOnAllowInputFormula(object sender, _DCell2000Events_AllowInputFormulaEvent e) { if (this.allowInputFormulaHandler != null) { this.allowInputFormulaHandler(sender, e); } }
+        internal void RaiseOnAllowSizeCol(object sender, _DCell2000Events_AllowSizeColEvent e) { if (this.allowSizeColHandler != null) { this.allowSizeColHandler(sender, e); } }
+        internal void RaiseOnAllowMove(object sender, _DCell2000Events_AllowMoveEvent e) { if (this.allowMoveHandler != null) { this.allowMoveHandler(sender, e); } }
+        internal void RaiseOnCheckCellChanged(object sender, _DCell2000Events_CheckCellChangedEvent e) { if (this.checkCellChangedHandler != null) { this.checkCellChangedHandler(sender, e); } }
+        internal void RaiseOnDropCellSelected(object sender, _DCell2000Events_DropCellSelectedEvent e) { if (this.dropCellSelectedHandler != null) { this.dropCellSelectedHandler(sender, e); } }
     }
 }
