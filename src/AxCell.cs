@@ -362,25 +362,25 @@ namespace AxCELL50Lib
         public event _DCell2000Events_KeyDownEventHandler KeyDownEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.keyDownEventHandler = (_DCell2000Events_KeyDownEventHandler) Delegate.Combine(this.keyDownEventHandler, value); }
+            add { this.keyDownEventHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.keyDownEventHandler = (_DCell2000Events_KeyDownEventHandler) Delegate.Remove(this.keyDownEventHandler, value); }
+            remove { this.keyDownEventHandler -= value; }
         }
 
         public event _DCell2000Events_KeyDown2EventHandler KeyDown2
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.keyDown2Handler = (_DCell2000Events_KeyDown2EventHandler) Delegate.Combine(this.keyDown2Handler, value); }
+            add { this.keyDown2Handler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.keyDown2Handler = (_DCell2000Events_KeyDown2EventHandler) Delegate.Remove(this.keyDown2Handler, value); }
+            remove { this.keyDown2Handler -= value; }
         }
 
         public event _DCell2000Events_OnPasteEventHandler OnPaste
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.onPasteHandler = (_DCell2000Events_OnPasteEventHandler) Delegate.Combine(this.onPasteHandler, value); }
+            add { this.onPasteHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.onPasteHandler = (_DCell2000Events_OnPasteEventHandler) Delegate.Remove(this.onPasteHandler, value); }
+            remove { this.onPasteHandler -= value; }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DCell2000Events_KeyDownEvent e) { if (this.keyDownEventHandler != null) { this.keyDownEventHandler(sender, e); } }
