@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-
-
 namespace AxCELL50Lib
 {
 	public delegate void _DCell2000Events_InputFormulaEventHandler(object sender, _DCell2000Events_InputFormulaEvent e);

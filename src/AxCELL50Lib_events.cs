@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using System;
-
 namespace AxCELL50Lib {
 	#region Event Classes
 

@@ -1,10 +1,7 @@
 namespace AxCELL50Lib
 {
-    using CELL50Lib;
-    using Microsoft.Win32;
     using System;
     using System.Runtime.CompilerServices;
-    using System.Security;
     using System.Windows.Forms;
 
     public partial class AxCell : AxHost

@@ -3,7 +3,6 @@ namespace AxCELL50Lib
     using CELL50Lib;
     using System;
     using System.ComponentModel;
-    using System.Drawing.Design;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
